@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace Selnotec.Search.Client.SearchWCFService
+{
+    /// <summary>
+    /// 款式属性值
+    /// </summary>
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Selnotec.Search.Model")]
+    public class AttributeValueDTO
+    {
+        [DataMember]
+        public int Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+    }
+}
