@@ -21,7 +21,8 @@ namespace Selnotec.Search.Client.LuceneSearch
         static LuceneSearchProxy()
         {
             // The static constructor runs once per AppDomain, so every call shares this one
-            // client. If it throws, the type stays unusable for the life of the AppDomain.
+            // client until it faults and Client replaces it. If it throws, the type stays
+            // unusable for the life of the AppDomain.
             if (client == null)
             {
                 client = new LuceneServiceClient();
@@ -29,6 +30,23 @@ namespace Selnotec.Search.Client.LuceneSearch
                 // the address the generated client was configured with. If the key is missing,
                 // EndpointAddress gets null and throws here.
                 client.Endpoint.Address = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["Selnotec.Search.WCFUrl"]);
+            }
+        }
+
+        /// <summary>
+        /// 取统一搜索目标服务实体，通道出错时重建
+        /// </summary>
+        private static LuceneServiceClient Client
+        {
+            get
+            {
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                    client = new LuceneServiceClient();
+                    client.Endpoint.Address = new EndpointAddress(System.Configuration.ConfigurationManager.AppSettings["Selnotec.Search.WCFUrl"]);
+                }
+                return client;
             }
         }
 
@@ -43,7 +61,7 @@ namespace Selnotec.Search.Client.LuceneSearch
             // null.
             try
             {
-                return client.SearchResult(requestInfo);
+                return Client.SearchResult(requestInfo);
             }
             catch (Exception e)
             {
@@ -60,7 +78,7 @@ namespace Selnotec.Search.Client.LuceneSearch
         {
             try
             {
-                return client.SearchFilterInfoList(requestInfo);
+                return Client.SearchFilterInfoList(requestInfo);
             }
             catch (Exception e)
             {
@@ -76,7 +94,7 @@ namespace Selnotec.Search.Client.LuceneSearch
         public static string SearchResultJson(SearchRequestInfo requestInfo)
         {
             // With no try block, exceptions go straight to the caller, as in the other methods.
-            return client.SearchResultJson(requestInfo);
+            return Client.SearchResultJson(requestInfo);
         }
 
         /// <summary>
@@ -88,7 +106,7 @@ namespace Selnotec.Search.Client.LuceneSearch
         {
             try
             {
-                return client.SearchAutoCompleteResult(searchkey);
+                return Client.SearchAutoCompleteResult(searchkey);
             }
             catch (Exception e)
             {
